@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class MusicManager : MonoBehaviour {
+	public float currentMusicTime;
 
 	public MusicManager () {
 	}
