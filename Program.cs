@@ -14,5 +14,12 @@ static class Program
 		music.audio.time = 0;
 		music.OnLevelWasLoaded (1);
 		Console.WriteLine ("music at " + music.audio.time + " s after the scene change");
+
+		ZallavoAdsAndroid.InitInterstitialAd ();
+		ZallavoAdsAndroid.ShowInterstitialAd ();
+		new ZallavoInAppAndroidManager ();
+		ZallavoInAppAndroid.ZallavoInAppStart ();
+		Console.WriteLine ("noads owned: " + ZallavoInAppAndroid.ZallavoIsItemPurchased ("noads"));
+		ZallavoInAppAndroid.ZallavoInAppBuyItem ("noads");
 	}
 }

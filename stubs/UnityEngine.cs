@@ -1,5 +1,6 @@
 // A plain stand-in for the Unity engine, which can't run here: only the members that the scripts call.
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine
@@ -32,11 +33,13 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Object
 	{
+		public static List<MonoBehaviour> scripts = new List<MonoBehaviour> ();
 		public GameObject gameObject = new GameObject ();
 		public AudioSource audio = new AudioSource ();
 
 		public MonoBehaviour ()
 		{
+			scripts.Add (this);
 			MethodInfo awake = GetType ().GetMethod ("Awake", BindingFlags.Instance | BindingFlags.NonPublic);
 			if (awake != null) {
 				awake.Invoke (this, null);
